@@ -1,0 +1,31 @@
+using UnityEngine;
+using System;
+
+[System.Serializable]
+
+public class LODdoubleTrigger : MonoBehaviour {
+
+	public string groupToHide;
+	public string groupToShow;
+
+
+
+	/// <summary>
+	/// Only colliders tagged "Player" act; the manager is looked up by name on each entry.
+	/// </summary>
+	public virtual void OnTriggerEnter ( Collider collision  ){
+	if( (collision as Collider).gameObject.tag=="Player" )
+	{
+		Manager createdUnityScript = (Manager)GameObject.Find( "_Manager").GetComponent( typeof(Manager) );
+		createdUnityScript.showHide( groupToHide, false );
+		// Hide runs before show, so when both names are the same group it ends up shown.
+		createdUnityScript.showHide( groupToShow, true );
+	}
+	}
+	
+
+
+
+	public virtual  void Main (){
+	}
+}
