@@ -1,0 +1,3 @@
+public class Control {
+	public static string location;
+}
