@@ -16,10 +16,10 @@ public class LODdoubleTrigger : MonoBehaviour {
 	public virtual void OnTriggerEnter ( Collider collision  ){
 	if( (collision as Collider).gameObject.tag=="Player" )
 	{
-		Manager createdUnityScript = (Manager)GameObject.Find( "_Manager").GetComponent( typeof(Manager) );
-		createdUnityScript.showHide( groupToHide, false );
+		Manager manager = (Manager)GameObject.Find( "_Manager").GetComponent( typeof(Manager) );
+		manager.showHide( groupToHide, false );
 		// Hide runs before show, so when both names are the same group it ends up shown.
-		createdUnityScript.showHide( groupToShow, true );
+		manager.showHide( groupToShow, true );
 	}
 	}
 	

@@ -14,9 +14,9 @@ public class LODtrigger : MonoBehaviour {
 	public virtual void OnTriggerEnter ( Collider collision  ){
 	if( (collision as Collider).gameObject.tag=="Player" )
 	{
-		Manager createdUnityScript = (Manager)GameObject.Find( "_Manager").GetComponent( typeof(Manager) );
+		Manager manager = (Manager)GameObject.Find( "_Manager").GetComponent( typeof(Manager) );
 		// The show flag decides whether groupToHide is shown or hidden.
-		createdUnityScript.showHide( groupToHide, show );
+		manager.showHide( groupToHide, show );
 		// An empty newLoaction leaves Control.location unchanged; null is not empty, so it is
 		// still assigned.
 		if( newLoaction!=string.Empty) Control.location=newLoaction;
