@@ -14,7 +14,7 @@ public class LODdoubleTrigger : MonoBehaviour {
 	/// Only colliders tagged "Player" act; the manager is looked up by name on each entry.
 	/// </summary>
 	public virtual void OnTriggerEnter ( Collider collision  ){
-	if( (collision as Collider).gameObject.tag=="Player" )
+	if( collision.gameObject.tag=="Player" )
 	{
 		Manager manager = (Manager)GameObject.Find( "_Manager").GetComponent( typeof(Manager) );
 		manager.showHide( groupToHide, false );

@@ -12,7 +12,7 @@ public class LODtrigger : MonoBehaviour {
 
 
 	public virtual void OnTriggerEnter ( Collider collision  ){
-	if( (collision as Collider).gameObject.tag=="Player" )
+	if( collision.gameObject.tag=="Player" )
 	{
 		Manager manager = (Manager)GameObject.Find( "_Manager").GetComponent( typeof(Manager) );
 		// The show flag decides whether groupToHide is shown or hidden.
